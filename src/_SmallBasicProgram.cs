@@ -26,7 +26,7 @@ sealed class _SmallBasicProgram {
         // outline; the rows are counted from the blank first line as row 0.
         Microsoft.SmallBasic.Library.TextWindow.ForegroundColor = "DarkGreen";
         Microsoft.SmallBasic.Library.TextWindow.CursorLeft = 15;
-        // Row 5 lies between the stars at columns 4 and 31, so "H A P P Y" at columns 15 to 23
+        // Row 5 lies between the stars at columns 4 and 32, so "H A P P Y" at columns 15 to 23
         // stays inside.
         Microsoft.SmallBasic.Library.TextWindow.CursorTop = 5;
         Microsoft.SmallBasic.Library.TextWindow.Write("H A P P Y");
